@@ -1,0 +1,7 @@
+using UnityEngine;
+
+public class CursorLock : MonoBehaviour {
+    public void Start() {
+	Screen.lockCursor = true;
+	}
+}
