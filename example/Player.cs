@@ -50,7 +50,7 @@ public static class Player {
             Time.time = (float)clock.Elapsed.TotalSeconds;
             var level = Application.loadedLevelName;
             if (line == "Cube24")
-                scene.SendMessage("OnTriggerEnter", line);
+                scene.SendMessage("OnTriggerEnter", new Collider());
             Frame(scene, line);
             if (Application.quitting)
                 return;

@@ -39,7 +39,7 @@ public class PlayerTests {
         Time.time = 65.25f;
         Player.Frame(scene);
         Assert.Equal("01:05:25", scene.GetComponent<GUIText>().text);
-        scene.SendMessage("OnTriggerEnter", "Cube24");
+        scene.SendMessage("OnTriggerEnter", new Collider());
         Assert.Equal("Continuar", Application.loadedLevelName);
     }
 

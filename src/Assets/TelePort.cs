@@ -3,7 +3,7 @@ using UnityEngine;
 public class Teleport : MonoBehaviour
 {
 public int indexDoLevel;
-public void OnTriggerEnter(object Cube24) {
+public void OnTriggerEnter(Collider Cube24) {
 Application.LoadLevel("Continuar");
 }
 }

@@ -18,6 +18,8 @@ namespace UnityEngine {
 
     public class MonoBehaviour : Component { }
 
+    public class Collider : Component { }
+
     public class GUIText : Component {
         public string text;
     }
@@ -34,11 +36,13 @@ namespace UnityEngine {
 
         public T GetComponent<T>() => components.OfType<T>().FirstOrDefault();
 
-        // Calls that public method on each component that has it; Start, OnGUI and OnTriggerEnter are no overrides.
+        // Calls that public method on each component that has it, unless its parameter is not of the value's type, as the
+        // engine ignores an OnTriggerEnter that takes no Collider; Start, OnGUI and OnTriggerEnter are no overrides.
         public void SendMessage(string methodName, object value = null) {
             foreach (var component in components) {
                 var method = component.GetType().GetMethod(methodName);
-                method?.Invoke(component, method.GetParameters().Length == 0 ? null : new[] { value });
+                if (method?.GetParameters().All(p => p.ParameterType == value?.GetType()) == true)
+                    method.Invoke(component, method.GetParameters().Length == 0 ? null : new[] { value });
             }
         }
     }
